@@ -1,4 +1,3 @@
-using Zalvotia.Ics.EquipmentManagement;
 using Microsoft.Extensions.DependencyInjection;
 using Volo.Abp;
 using Volo.Abp.Http.Client;
